@@ -1,0 +1,22 @@
+using System.Net;
+using System.Net.Sockets;
+
+namespace ZALBERIA
+{
+    internal static class Extensions2
+    {
+        public static IPAddress GetSubnetBroadcast(this IPAddress me, IPAddress subnetMask)
+        {
+            byte[] ip = me.GetAddressBytes();
+            byte[] mask = subnetMask.GetAddressBytes();
+
+            byte[] broadcastIPAddress = new byte[4];
+            for (int i = 0; i < 4; i++)
+            {
+                broadcastIPAddress[i] = (byte)(ip[i] | (mask[i] ^ 255));
+            }
+
+            return new IPAddress(broadcastIPAddress);
+        }
+    }
+}
