@@ -3,7 +3,7 @@ using System.Net.Sockets;
 
 namespace ZALBERIA
 {
-    internal static class Extensions2
+    internal static class IPAddressExtensions
     {
         public static IPAddress GetSubnetBroadcast(this IPAddress me, IPAddress subnetMask)
         {
