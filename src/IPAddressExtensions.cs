@@ -5,9 +5,9 @@ namespace ZALBERIA
 {
     internal static class IPAddressExtensions
     {
-        public static IPAddress GetSubnetBroadcast(this IPAddress me, IPAddress subnetMask)
+        public static IPAddress GetSubnetBroadcast(this IPAddress address, IPAddress subnetMask)
         {
-            byte[] ip = me.GetAddressBytes();
+            byte[] ip = address.GetAddressBytes();
             byte[] mask = subnetMask.GetAddressBytes();
 
             byte[] broadcastIPAddress = new byte[4];
